@@ -3,6 +3,7 @@ using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Threading;
 
 
 namespace RF_TRIO_PLL_ZIG
@@ -110,17 +111,29 @@ namespace RF_TRIO_PLL_ZIG
                 cb_port.DataSource = SerialPort.GetPortNames();
             try
             {
-                // SelectedItem is null when no port exists. The throw then also skips the baud and
-                // framing settings, which keep the SerialPort defaults.
-                serialPort.PortName = Serial_Name = cb_port.SelectedItem.ToString();
                 serialPort.BaudRate = (int)115200;
 
                 serialPort.DataBits = (int)8;
                 serialPort.Parity = Parity.None;
                 serialPort.StopBits = StopBits.One;
 
+                // SelectedItem is null when no port exists, and the port is then named later.
+                serialPort.PortName = Serial_Name = cb_port.SelectedItem.ToString();
             }
             catch { }
+
+            // Mono never raises DataReceived, so there a background thread polls the open port
+            // and calls the same handler; GC.WaitForFullGCComplete throws under Mono, after the work.
+            if (Type.GetType("Mono.Runtime") != null)
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        try { if (serialPort.IsOpen && serialPort.BytesToRead > 0) Serial_DataRecvFunction(serialPort, null); }
+                        catch { }
+                        Thread.Sleep(10);
+                    }
+                }) { IsBackground = true }.Start();
 
         }
         /// <summary>
@@ -291,9 +304,9 @@ namespace RF_TRIO_PLL_ZIG
             }
             catch 
             {
+                MessageBox.Show("Port Open Failed!!!");
                 Process proc = Process.GetCurrentProcess();
                 proc.Kill();
-                MessageBox.Show("Port Open Failed!!!");
             }
         }
 
