@@ -193,8 +193,10 @@ namespace RF_TRIO_PLL_ZIG
             }
             else
             {
-                // Nak: rewind to the start of the previous packet and send the same bytes again.
+                // Nak: rewind the byte and packet counts to the start of the previous packet and
+                // send the same packet again.
                 FirmSendingcnt = PreFirmSendingcnt;
+                FirmCurrcnt--;
                 if (FirmCurrcnt != FirmTotalcnt)
                 {
 
