@@ -180,9 +180,9 @@ namespace RF_TRIO_PLL_ZIG
                     data[data[2] + 2] = zalsano_etx;
 
                     download_Bar.Invoke(new StringSend(download_Bar.Progressbar), new object[] { "0 %" });
-                    download_Bar.Progressbar_gauge_zero();//다시 0으로 초기화
+                    Download_bar_Invoke(new VoidSend(download_Bar.Progressbar_gauge_zero));//다시 0으로 초기화
 
-                    download_Bar.FormClosed(download_Bar);
+                    Download_bar_Invoke(new VoidSend(() => download_Bar.FormClosed(download_Bar)));
 
                     serial.debug_asciitohexConvert();
 
@@ -230,7 +230,7 @@ namespace RF_TRIO_PLL_ZIG
             int tempupdateret1 = Firmware_byte_load.Length / 100;
             int tempupdateret2 = FirmSendingcnt / tempupdateret1;
 
-            download_Bar.Update_Percent(Convert.ToString(tempupdateret2));
+            Download_bar_Invoke(new StringSend(download_Bar.Update_Percent), Convert.ToString(tempupdateret2));
 
             if (pretempupdateret != tempupdateret2)
             {
@@ -238,7 +238,7 @@ namespace RF_TRIO_PLL_ZIG
                 // jump from 3 to 6 calls PerformStep three times.
                 for (int stepcnt = Current_step; stepcnt < tempupdateret2; stepcnt++)
                 {
-                    download_Bar.PerformStepup(download_Bar);
+                    Download_bar_Invoke(new VoidSend(() => download_Bar.PerformStepup(download_Bar)));
                     Current_step++;
                 }
                 pretempupdateret = tempupdateret2;
@@ -255,6 +255,21 @@ namespace RF_TRIO_PLL_ZIG
             }
         }
 
+
+        /// <summary>
+        /// Replies arrive on the serial receive thread, so the bar is reached through Invoke. Once it
+        /// has closed its handle is gone, and there is nothing left to show.
+        /// </summary>
+        private void Download_bar_Invoke(Delegate method, params object[] args)
+        {
+            try
+            {
+                download_Bar.Invoke(method, args);
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
 
         public void Termianl__Operate(byte[] Text)
         {
