@@ -146,7 +146,7 @@ namespace RF_TRIO_PLL_ZIG
         private System.Windows.Forms.TextBox textBox_senddata;
         private System.Windows.Forms.Button button_Clear;
         private System.Windows.Forms.CheckBox checkBox2;
-        private System.Windows.Forms.CheckBox checkBox1;
+        public System.Windows.Forms.CheckBox checkBox1;
         public System.Windows.Forms.RadioButton radioButton_ascii;
         public System.Windows.Forms.RadioButton radioButton_hex;
     }

@@ -203,8 +203,8 @@ namespace RF_TRIO_PLL_ZIG
         }
 
         /// <summary>
-        /// Logs sent bytes after "[TX]" on a new line, with the hex digits run together and no
-        /// trailing newline.
+        /// Logs sent bytes after "[TX]" on a new line, in lowercase hex separated by spaces as
+        /// Data_Recv_Hex shows them, with no trailing newline.
         /// </summary>
         public void Data_Send(byte[] text)
         {
@@ -218,6 +218,7 @@ namespace RF_TRIO_PLL_ZIG
                 for (int i = 0; i < text.Length; i++)
                 {
                     bytestring += Convert.ToString(text[i], 16);
+                    bytestring += " ";
                 }
 
                 tbReceived.AppendText(bytestring);

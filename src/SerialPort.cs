@@ -272,6 +272,7 @@ namespace RF_TRIO_PLL_ZIG
             catch
             {
                 Debug = new Debug();
+                Debug.Serial_ClassSet(serial);
                 Debug.Show();
             }
         }
@@ -286,6 +287,7 @@ namespace RF_TRIO_PLL_ZIG
             try
             {
                 serialPort.Write(data, 0, data.Length);
+                Data_Send_Log(data, data.Length);
                 main_form.pictureBox_R_TX.Visible = false;
                 main_form.pictureBox_G_TX.Visible = true;
             }
@@ -307,6 +309,21 @@ namespace RF_TRIO_PLL_ZIG
                 MessageBox.Show("Port Open Failed!!!");
                 Process proc = Process.GetCurrentProcess();
                 proc.Kill();
+            }
+            Data_Send_Log(buffer, count);
+        }
+
+        /// <summary>
+        /// Logs what was written in the terminal while it is open and its "송신 문자열 표시" box is
+        /// ticked. Either Serial_DataSend may run off the UI thread, so this goes through Invoke.
+        /// </summary>
+        private void Data_Send_Log(byte[] buffer, int count)
+        {
+            if (Debug.Created && Debug.checkBox1.Checked)
+            {
+                byte[] sent = new byte[count];
+                Array.Copy(buffer, sent, count);
+                Debug.Invoke(new ByteSend(Debug.Data_Send), new object[] { sent });
             }
         }
 

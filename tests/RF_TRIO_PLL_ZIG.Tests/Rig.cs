@@ -58,11 +58,11 @@ namespace RF_TRIO_PLL_ZIG.Tests
 
         public T Ui<T>(Func<T> func) => (T)Form.Invoke(func);
 
-        public Control Find(string name) => Form.Controls.Find(name, true)[0];
+        public Control Find(string name, Form window = null) => (window ?? Form).Controls.Find(name, true)[0];
 
         /// <summary>Clicks a control without waiting, as a click may open a modal window.</summary>
-        public void Click(string control) => Form.BeginInvoke(new Action(() =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(control), new object[] { EventArgs.Empty })));
+        public void Click(string control, Form window = null) => Form.BeginInvoke(new Action(() =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(control, window), new object[] { EventArgs.Empty })));
 
         public void OpenPort()
         {
@@ -119,7 +119,7 @@ namespace RF_TRIO_PLL_ZIG.Tests
             Ui(() =>
             {
                 if (Find("button_PortOpen").Text == "Port Close") ((Button)Find("button_PortOpen")).PerformClick();
-                Form.Close();
+                foreach (Form window in new ArrayList(Application.OpenForms)) window.Close();
                 return 0;
             });
             device.Kill();
