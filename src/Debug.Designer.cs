@@ -29,7 +29,7 @@ namespace RF_TRIO_PLL_ZIG
             // 
             // tbReceived
             // 
-            this.tbReceived.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.tbReceived.BackColor = System.Drawing.Color.Black;
             this.tbReceived.ForeColor = System.Drawing.SystemColors.Window;
             this.tbReceived.Location = new System.Drawing.Point(0, 0);
             this.tbReceived.MaxLength = 0;

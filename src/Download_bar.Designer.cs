@@ -38,7 +38,7 @@ namespace RF_TRIO_PLL_ZIG
             this.Update_label.AutoSize = true;
             this.Update_label.BackColor = System.Drawing.Color.Transparent;
             this.Update_label.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.Update_label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Update_label.ForeColor = System.Drawing.Color.Black;
             this.Update_label.Location = new System.Drawing.Point(245, 9);
             this.Update_label.Name = "Update_label";
             this.Update_label.Size = new System.Drawing.Size(23, 12);

@@ -31,6 +31,7 @@ namespace RF_TRIO_PLL_ZIG.Tests
                 rig.Ui(() => terminal.radioButton_hex.Checked = true);
                 rig.Click("button_Status");
                 Rig.WaitFor(() => rig.Ui(() => terminal.tbReceived.Text).Contains("be 2 60 61 0 0 "));
+                Assert.NotEqual(rig.Ui(() => terminal.tbReceived.BackColor.ToArgb()), rig.Ui(() => terminal.tbReceived.ForeColor.ToArgb()));
             }
         }
 
