@@ -90,9 +90,7 @@ class Device:
             status = bytearray(self.settings)
             for index, value in zip(DET_3_5G_H, self.det):
                 status[index], status[index + 1] = value >> 8, value & 0xFF
-            status[0:4] = bytes([HEADER, STATUS, STATUS_LENGTH - 3, STATUS_LENGTH - 2])
-            status[97:99] = bytes([crc8(status[:96]), TAIL])
-            return bytes(status)
+            return control_frame(STATUS, bytes(status[4:97]))
         return control_frame(ERROR, bytes([ERROR_TYPE]))
 
 
