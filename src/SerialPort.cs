@@ -237,7 +237,7 @@ namespace RF_TRIO_PLL_ZIG
                 }
                 else               
                 {
-                    if (cb.Text != "")
+                    if (cb.Text.Trim() != "")
                     {                      
                         serialPort.Open();
                         Btn_Portonoff.Text = "Port Close";
@@ -301,16 +301,14 @@ namespace RF_TRIO_PLL_ZIG
             try
             {
                 serialPort.Write(buffer, 0, count);
+                Data_Send_Log(buffer, count);
                 main_form.Invoke(new BoolSet(main_form.TX_Light_ON));
                 main_form.TX_RX_Light = true;
             }
             catch 
             {
                 MessageBox.Show("Port Open Failed!!!");
-                Process proc = Process.GetCurrentProcess();
-                proc.Kill();
             }
-            Data_Send_Log(buffer, count);
         }
 
         /// <summary>
@@ -356,7 +354,7 @@ namespace RF_TRIO_PLL_ZIG
         }
         public void debug_asciitohexConvert()
         {
-            if (Debug.Created) Debug.ascii_to_hex_radiobuttonConvert();
+            if (Debug.Created) Debug.Invoke(new BoolSet(Debug.ascii_to_hex_radiobuttonConvert));
         }
 
         public void Serial_Main_Form_Get(object frm)

@@ -86,6 +86,20 @@ namespace RF_TRIO_PLL_ZIG.Tests
         }
 
         [Fact]
+        public void Status_WithThePortClosed_SaysSoAndKeepsRunning()
+        {
+            using (Rig rig = new Rig())
+            {
+                rig.Click("button_Status");
+                Assert.Equal("Port Open Failed!!!", rig.CloseMessageBox());
+
+                rig.OpenPort();
+                rig.Click("button_Status");
+                Rig.WaitFor(() => rig.DeviceLines("out BE 02").Any());
+            }
+        }
+
+        [Fact]
         public void PortOpen_WithAnEmptyPortBox_SaysPortIsNotSet()
         {
             using (Rig rig = new Rig())
