@@ -102,7 +102,7 @@ namespace RF_TRIO_PLL_ZIG
         {
             double result = 0;
             if (data == 0x3F)
-                result = 31.5;
+                return 31.5;
 
             if ((data & 0x01) > 0)
             {
@@ -198,7 +198,7 @@ namespace RF_TRIO_PLL_ZIG
         {
             double result = 0;
             if (data == 0x7F)
-                result = 31.75;
+                return 31.75;
 
             if ((data & 0x40) > 0)
             {

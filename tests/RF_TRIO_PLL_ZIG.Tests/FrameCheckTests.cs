@@ -34,5 +34,16 @@ namespace RF_TRIO_PLL_ZIG.Tests
             // Length 6 puts the CRC at index 7, past the end of this frame.
             Assert.False(handler.CrcCheck(new byte[] { 0xBE, 0x04, 0x06, 0x07, 0x00, 0xEB }));
         }
+
+        [Fact]
+        public void AttenuatorWords_DecodeToTheDbTheyWereSetFrom()
+        {
+            Tordero_BootProtocol protocol = new Tordero_BootProtocol();
+
+            Assert.Equal(31.5, protocol.Tordero_Reverse_BDA4601_Calc(0x3F));
+            Assert.Equal(10.5, protocol.Tordero_Reverse_BDA4601_Calc(0x2A));
+            Assert.Equal(31.75, protocol.Tordero_ReversePE43711_Calc(0x7F));
+            Assert.Equal(10.75, protocol.Tordero_ReversePE43711_Calc(0x2B));
+        }
     }
 }
