@@ -105,8 +105,10 @@ namespace RF_TRIO_PLL_ZIG
                 {
                 }
 
-                // Modal, so this method returns the path only after the bar has closed.
+                // Modal, so this method returns the path only after the bar has closed. A bar
+                // closed before the last packet ends the update, so replies are handled as usual.
                 download_Bar.ShowDialog();
+                Update_ready = false;
 
 
                 return strFilePath;

@@ -21,19 +21,25 @@ namespace RF_TRIO_PLL_ZIG.Tests
             using (Rig rig = new Rig(deviceArgs + " --firmware-out " + Path.Combine(dir, "image.bin")))
             {
                 rig.OpenPort();
-                rig.Click("button_FirmwareUpdate");
-                Form dialog = rig.WaitForWindow("DialogForm");
-                rig.Ui(() =>
-                {
-                    dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = Path.Combine(dir, "firmware.bin");
-                    dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                    return 0;
-                });
+                PickFile(rig, Path.Combine(dir, "firmware.bin"));
 
                 Rig.WaitFor(() => rig.DeviceLines("image").Any());
                 Rig.WaitFor(() => !rig.Ui(() => Application.OpenForms.OfType<Download_bar>().Any(f => f.Visible)));
                 return (file, File.ReadAllBytes(Path.Combine(dir, "image.bin")));
             }
+        }
+
+        /// <summary>Presses Firmware Update and opens the file in its file dialog.</summary>
+        static void PickFile(Rig rig, string path)
+        {
+            rig.Click("button_FirmwareUpdate");
+            Form dialog = rig.WaitForWindow("DialogForm");
+            rig.Ui(() =>
+            {
+                dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                return 0;
+            });
         }
 
         [Fact]
@@ -49,6 +55,25 @@ namespace RF_TRIO_PLL_ZIG.Tests
             // The device's second frame is the first packet, after the reset.
             var (file, image) = Update("--corrupt 2");
             Assert.Equal(file, image);
+        }
+
+        [Fact]
+        public void Status_WorksAgain_AfterTheBarOfAnUnfinishedUpdateIsClosed()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[1100]);
+            using (Rig rig = new Rig("--det 1024,2048,3072,4095"))
+            {
+                // With the port closed, the reset frame can't go out and the board never answers.
+                PickFile(rig, file);
+                Assert.Equal("Port Open Failed!!!", rig.CloseMessageBox());
+                Form bar = rig.WaitForWindow("Download_bar");
+                rig.Ui(() => { bar.Close(); return 0; });
+
+                rig.OpenPort();
+                rig.Click("button_Status");
+                Rig.WaitFor(() => rig.Ui(() => rig.Form.textBox_DET_3_5G_UL_OUT.Text) == "4.00");
+            }
         }
     }
 }
